@@ -590,6 +590,7 @@ namespace TroveRecipeCalculator
             objects.Add(dnote);
             objects.Add(enote);
             objects.Add(fnote);
+            objects.Add(gnote);
             objects.Add(horizontallaunchpad);
             objects.Add(verticallaunchpad);
             objects.Add(updraft);
