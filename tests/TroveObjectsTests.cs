@@ -32,6 +32,18 @@ namespace Tests
 
             Assert.DoesNotContain(items, o => o.Category == "Drop");
             Assert.Contains("Fun Factory: G-Note", items.Select(o => o.toString()));
+            Assert.Contains("Fun Factory: Pink Mini-Mush", items.Select(o => o.toString()));
+            Assert.Equal(items.Count, items.Select(o => o.toString()).Distinct().Count());
+        }
+
+        [Theory]
+        [InlineData("Wheel of Seasons", "Wheels of Seasons")]
+        [InlineData("Green Mini-Mush", "Green Mini_Mushes")]
+        [InlineData("Orange Mini-Mush", "Orange Mini_Mushes")]
+        [InlineData("Pink Mini-Mush", "Pink Mini_Mushes")]
+        public void SpecialPluralNamesTheItemItself(string name, string plural)
+        {
+            Assert.Equal(plural, trove.addToList().Find(o => o.Name == name).getReturnName(2));
         }
 
         [Fact]

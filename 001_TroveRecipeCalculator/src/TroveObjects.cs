@@ -245,7 +245,7 @@ namespace TroveRecipeCalculator
         private static TroveObject stylesaver = new TroveObject(4202, "Style Saver", "Advanced", "", "", true, new RecipeComponent(primordialflame.ID, 2), new RecipeComponent(shapestone.ID, 25));
         private static TroveObject advancedforge = new TroveObject(4203, "Advanced Forge", "Advanced", "", "", true, new RecipeComponent(forge.ID, 1), new RecipeComponent(primordialflame.ID, 3), new RecipeComponent(infinium.ID, 50));
         private static TroveObject chaosforge = new TroveObject(4204, "Chaos Forge", "Advanced", "", "", true, new RecipeComponent(eyes.ID, 13), new RecipeComponent(infinium.ID, 30), new RecipeComponent(glim.ID, 100));
-        private static TroveObject wheelofseasons = new TroveObject(4205, "Wheel of Seasons", "Advanced", "", "Fun Factories", true, new RecipeComponent(enchantedwood.ID, 25), new RecipeComponent(stickyichor.ID, 25), new RecipeComponent(primordialflame.ID, 15), new RecipeComponent(glacialshard.ID, 100), new RecipeComponent(infinium.ID, 50));
+        private static TroveObject wheelofseasons = new TroveObject(4205, "Wheel of Seasons", "Advanced", "", "Wheels of Seasons", true, new RecipeComponent(enchantedwood.ID, 25), new RecipeComponent(stickyichor.ID, 25), new RecipeComponent(primordialflame.ID, 15), new RecipeComponent(glacialshard.ID, 100), new RecipeComponent(infinium.ID, 50));
         private static TroveObject rejuvenationstation = new TroveObject(4301, "Rejuvenation Station", "Utility", "", "", true, new RecipeComponent(shapestone.ID, 10), new RecipeComponent(glim.ID, 10));
         private static TroveObject classchanger = new TroveObject(4302, "Class Changer", "Utility", "", "", true, new RecipeComponent(shapestone.ID, 20), new RecipeComponent(glim.ID, 30));
         private static TroveObject barbershop = new TroveObject(4303, "Barbershop", "Utility", "", "", true, new RecipeComponent(shapestone.ID, 30), new RecipeComponent(glim.ID, 40));
@@ -302,9 +302,9 @@ namespace TroveRecipeCalculator
         private static TroveObject soccerball = new TroveObject(4815, "Soccer Ball", "Fun Factory", "", "", true, new RecipeComponent(glim.ID, 1));
         private static TroveObject basketball = new TroveObject(4816, "Basketball", "Fun Factory", "", "", true, new RecipeComponent(glim.ID, 1));
         private static TroveObject blueminimush = new TroveObject(4817, "Blue Mini-Mush", "Fun Factory", "", "Blue Mini_Mushes", true, new RecipeComponent(glim.ID, 1));
-        private static TroveObject greenminimush = new TroveObject(4818, "Green Mini-Mush", "Fun Factory", "", "Blue Mini_Mushes", true, new RecipeComponent(glim.ID, 1));
-        private static TroveObject orangeminimush = new TroveObject(4819, "Orange Mini-Mush", "Fun Factory", "", "Blue Mini_Mushes", true, new RecipeComponent(glim.ID, 1));
-        private static TroveObject pinkminimush = new TroveObject(4820, "Blue Mini-Mush", "Fun Factory", "", "Blue Mini_Mushes", true, new RecipeComponent(glim.ID, 1));
+        private static TroveObject greenminimush = new TroveObject(4818, "Green Mini-Mush", "Fun Factory", "", "Green Mini_Mushes", true, new RecipeComponent(glim.ID, 1));
+        private static TroveObject orangeminimush = new TroveObject(4819, "Orange Mini-Mush", "Fun Factory", "", "Orange Mini_Mushes", true, new RecipeComponent(glim.ID, 1));
+        private static TroveObject pinkminimush = new TroveObject(4820, "Pink Mini-Mush", "Fun Factory", "", "Pink Mini_Mushes", true, new RecipeComponent(glim.ID, 1));
         private static TroveObject cowball = new TroveObject(4821, "Cow Ball", "Fun Factory", "", "", true, new RecipeComponent(glim.ID, 1));
         private static TroveObject chickball = new TroveObject(4822, "Chick Ball", "Fun Factory", "", "", true, new RecipeComponent(glim.ID, 1));
         private static TroveObject qubeslyball = new TroveObject(4823, "Qubesly Ball", "Fun Factory", "", "", true, new RecipeComponent(glim.ID, 1));
