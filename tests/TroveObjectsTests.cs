@@ -29,11 +29,12 @@ namespace Tests
         public void ItemsLeaveOutDropsAndIncludeGNote()
         {
             List<TroveObject> items = trove.addToList();
+            List<string> names = items.Select(o => o.toString()).ToList();
 
             Assert.DoesNotContain(items, o => o.Category == "Drop");
-            Assert.Contains("Fun Factory: G-Note", items.Select(o => o.toString()));
-            Assert.Contains("Fun Factory: Pink Mini-Mush", items.Select(o => o.toString()));
-            Assert.Equal(items.Count, items.Select(o => o.toString()).Distinct().Count());
+            Assert.Contains("Fun Factory: G-Note", names);
+            Assert.Contains("Fun Factory: Pink Mini-Mush", names);
+            Assert.Equal(names.Count, names.Distinct().Count());
         }
 
         [Theory]
