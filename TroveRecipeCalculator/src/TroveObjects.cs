@@ -732,8 +732,7 @@ namespace TroveRecipeCalculator
                 foreach (TroveObject troveobject in objects)
                 {
                     int componentid = completeResult[i].ComponentID;
-                    int componentamount = completeResult[i].Amount;
-                    // Both values are read again for each object because the list may have grown.
+                    // The ID is read again for each object because the list may have grown.
                     // Index i stays valid because entries are only appended during this loop,
                     // never removed.
                     if (componentid == troveobject.ID)
