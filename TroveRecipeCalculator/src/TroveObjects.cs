@@ -804,8 +804,7 @@ namespace TroveRecipeCalculator
 
             // The order follows the merged list: first-level components first, then deeper ones in
             // the order they were first reached.
-            string[] returnArray = returnString.ToArray();
-            return returnArray;
+            return returnString.ToArray();
         }
     }
 }
